@@ -32,9 +32,9 @@ public class EventTests
 		Assert.Equal(new object[] { "row", "column", "item", false }, seen);
 		Assert.Equal(true, requestV.cancel);
 
-		var changing = new _DReportControlEvents_ValueChangingEvent("row", "column", "item", "new", false);
+		var changing = new _DReportControlEvents_ValueChangingEvent("row", "column", "item", "new", true);
 		new _DReportControlEvents_ValueChangingEventHandler((s, e) => { seen = new[] { e.row, e.column, e.item, e.newValue, e.cancel }; e.newValue = "replaced"; })(this, changing);
-		Assert.Equal(new object[] { "row", "column", "item", "new", false }, seen);
+		Assert.Equal(new object[] { "row", "column", "item", "new", true }, seen);
 		Assert.Equal("replaced", changing.newValue);
 
 		var changingV = new _DReportControlEvents_ValueChangingVEvent("row", "column", "item", "new", false);
@@ -49,9 +49,9 @@ public class EventTests
 	[Fact]
 	public void KeyPreviewLetsTheHandlerReplaceOrCancelTheKey()
 	{
-		var key = new _DReportControlEvents_PreviewKeyDownEvent(13, 1, false);
+		var key = new _DReportControlEvents_PreviewKeyDownEvent(13, 1, true);
 		new _DReportControlEvents_PreviewKeyDownEventHandler((s, e) => { seen = new object[] { e.keyCode, e.shift, e.cancel }; e.keyCode = 9; })(this, key);
-		Assert.Equal(new object[] { (short)13, (short)1, false }, seen);
+		Assert.Equal(new object[] { (short)13, (short)1, true }, seen);
 		Assert.Equal(9, key.keyCode);
 
 		var keyV = new _DReportControlEvents_PreviewKeyDownVEvent(13, 1, false);
@@ -63,14 +63,14 @@ public class EventTests
 	[Fact]
 	public void DragAndDropLetsTheHandlerChooseTheEffect()
 	{
-		var over = new _DReportControlEvents_OLEDragOverEvent("data", 0, 1, 2, 3.5f, 4.5f, 5);
+		var over = new _DReportControlEvents_OLEDragOverEvent("data", 7, 1, 2, 3.5f, 4.5f, 5);
 		new _DReportControlEvents_OLEDragOverEventHandler((s, e) => { seen = new object[] { e.data, e.effect, e.button, e.shift, e.x, e.y, e.state }; e.effect = 2; })(this, over);
-		Assert.Equal(new object[] { "data", 0, (short)1, (short)2, 3.5f, 4.5f, (short)5 }, seen);
+		Assert.Equal(new object[] { "data", 7, (short)1, (short)2, 3.5f, 4.5f, (short)5 }, seen);
 		Assert.Equal(2, over.effect);
 
-		var drop = new _DReportControlEvents_OLEDragDropEvent("data", 0, 1, 2, 3.5f, 4.5f);
+		var drop = new _DReportControlEvents_OLEDragDropEvent("data", 7, 1, 2, 3.5f, 4.5f);
 		new _DReportControlEvents_OLEDragDropEventHandler((s, e) => { seen = new object[] { e.data, e.effect, e.button, e.shift, e.x, e.y }; e.effect = 1; })(this, drop);
-		Assert.Equal(new object[] { "data", 0, (short)1, (short)2, 3.5f, 4.5f }, seen);
+		Assert.Equal(new object[] { "data", 7, (short)1, (short)2, 3.5f, 4.5f }, seen);
 		Assert.Equal(1, drop.effect);
 
 		new _DReportControlEvents_RecordsDroppedEventHandler((s, e) => seen = new[] { e.records })(this, new _DReportControlEvents_RecordsDroppedEvent("records"));
