@@ -1,4 +1,4 @@
-using System;namespace AxXtremeReportControl
+namespace AxXtremeReportControl
 {
 	/// <summary>
 	/// This event is called when a key is pressed before the Tab or Arrow Key events.

@@ -1,4 +1,4 @@
-using System;namespace AxXtremeReportControl
+namespace AxXtremeReportControl
 {
 	/// <summary>
 	/// This event is called when a user tries to edit an item in the Report Control. 

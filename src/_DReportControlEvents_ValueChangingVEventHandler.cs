@@ -1,4 +1,4 @@
-using System;namespace AxXtremeReportControl
+namespace AxXtremeReportControl
 {
  /// <summary>
  /// This event is called while you are editing the value of an item, prior to the value being changed and the user moving to
